@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace MSDynamicsLinker3{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class RescheduleResponse : Response {
+        
+        /// <summary>
+        /// Stays null if the reply has no ValidationResult element.
+        /// </summary>
+        public ValidationResult ValidationResult;
+    }
+}

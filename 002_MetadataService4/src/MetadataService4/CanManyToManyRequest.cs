@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class CanManyToManyRequest : MetadataServiceRequest {
+        
+        /// <summary>
+        /// A null EntityName is left out of the request rather than sent empty.
+        /// </summary>
+        public string EntityName;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class CanManyToManyResponse : MetadataServiceResponse {
+        
+        /// <summary>
+        /// Plain bool, so an absent element reads back as false.
+        /// </summary>
+        public bool CanManyToMany;
+    }
+}

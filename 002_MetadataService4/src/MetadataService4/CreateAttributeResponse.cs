@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class CreateAttributeResponse : MetadataServiceResponse {
+        
+        /// <summary>
+        /// The Guid of the new attribute is carried as the Key element's text.
+        /// </summary>
+        public Key AttributeId;
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class CrmCascadeType : CrmNullable {
+        
+        /// <summary>
+        /// Always carries a CascadeType value; a null wrapper keeps the element out.
+        /// </summary>
+        public CascadeType Value;
+    }
+}

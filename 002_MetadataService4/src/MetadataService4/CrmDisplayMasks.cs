@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class CrmDisplayMasks : CrmNullable {
+        
+        /// <summary>
+        /// Always holds some DisplayMasks value; leave the wrapper null to omit it.
+        /// </summary>
+        public DisplayMasks Value;
+    }
+}

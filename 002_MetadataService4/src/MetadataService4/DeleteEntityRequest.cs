@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class DeleteEntityRequest : MetadataServiceRequest {
+        
+        /// <summary>
+        /// Only the logical name identifies the entity, and a null name is omitted.
+        /// </summary>
+        public string LogicalName;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace MetadataService4 {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class RetrieveAttributeResponse : MetadataServiceResponse {
+        
+        /// <summary>
+        /// The concrete attribute type arrives via xsi:type, resolved through AttributeMetadata's
+        /// includes.
+        /// </summary>
+        public AttributeMetadata AttributeMetadata;
+    }
+}
