@@ -929,4 +929,16 @@ namespace CrmService4 {
         /// </summary>
         public System.Guid ImportJobId;
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public partial class PrincipalAccess {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public partial class SecurityPrincipal {
+    }
 }

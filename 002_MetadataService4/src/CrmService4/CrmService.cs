@@ -749,4 +749,15 @@ namespace CrmService4 {
         
         public System.Guid ContactId;
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    public enum AccessRights {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class ValidationResult {
+    }
 }

@@ -435,6 +435,30 @@ namespace CrmService4 {
         public string PagingCookie;
     }
 
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(QueryByAttribute))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    public abstract class QueryBase {
+    }
+
+    /// <summary>
+    /// Selects the records of EntityName whose attribute Attributes[i] equals Values[i] for every i.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class QueryByAttribute : QueryBase {
+        public string EntityName;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Attribute")]
+        public string[] Attributes;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("Value")]
+        public string[] Values;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    public abstract class ColumnSetBase {
+    }
+
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Scheduling")]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public class ProposalParty {

@@ -667,4 +667,10 @@ namespace CrmService4 {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public class ConvertKitToProductResponse : Response {
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public class TimeInfo {
+    }
 }

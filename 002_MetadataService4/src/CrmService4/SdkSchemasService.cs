@@ -383,6 +383,11 @@ namespace CrmService4 {
         /// <remarks/>
         Or,
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    public enum ConditionOperator {
+    }
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/CoreTypes")]
     public enum PropagationOwnershipOptions {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 
 namespace MSDynamicsLinker4
 {
@@ -20,6 +21,34 @@ namespace MSDynamicsLinker4
 			}
 
 			return RetVal;
+		}
+
+		public string[] DivideString(string Str)
+		{
+			ArrayList Items=new ArrayList();
+			string S="";
+			int iP=0;
+
+			// The inverse of UniteString: a '|' goes before every item, so "|a|b" gives {"a","b"}
+			// and "" gives no items.
+			if(Str.Length==0)
+				return new string[0];
+			if(Str[iP]=='|')
+				iP++;
+			while(iP<Str.Length)
+			{
+				if(Str[iP]=='|')
+				{
+					Items.Add(S);
+					S="";
+				}
+				else
+					S=S+Str[iP];
+				iP++;
+			}
+			Items.Add(S);
+
+			return (string[])Items.ToArray(typeof(string));
 		}
 
 		public bool DivideINVString(string Str, out int Index, out string Typ, out string Name, out string Value)

@@ -305,4 +305,14 @@ namespace MetadataService4 {
         /// <remarks/>
         All = 16,
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    public enum DisplayMasks {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    public enum PrivilegeType {
+    }
 }

@@ -422,4 +422,36 @@ namespace CrmService4 {
         /// <remarks/>
         public int Depth;
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WhoAmIRequest))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetrieveMultipleRequest))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    public abstract partial class Request {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(WhoAmIResponse))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetrieveMultipleResponse))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    public abstract partial class Response {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public partial class WhoAmIRequest : Request {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public partial class WhoAmIResponse : Response {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public partial class SdkMessageProcessingStepRegistration {
+    }
 }
