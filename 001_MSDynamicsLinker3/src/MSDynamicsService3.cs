@@ -8,6 +8,8 @@ using System.IO;
 using System.Web.Services;
 using System.Web;
 using System.Web.Services.Protocols;
+using StringParser = MSDynamicsLinker4.StringParser;
+using EntityID = MSDynamicsLinker4.EntityID;
 
 namespace MSDynamicsLinker3
 {
@@ -44,11 +46,13 @@ namespace MSDynamicsLinker3
 		#endregion 
 
 		#region Private Functions
-		// Fill up ErrorMessages array
+		// Fill up ErrorMessages array, one text per MSDynamicsReturnCode in the enum's order
 		private void FillErrorMsg()
 		{
 			ErrorMessages = new string[] {
 				"Operation was successful.",
+				"Operation was cancelled.",
+				"Entity creation was declined.",
 				"An unexpected error occured.",
 				"Services do not exist.",
 				"Metadata was not retrieved from the server.",
@@ -308,9 +312,7 @@ namespace MSDynamicsLinker3
 		// Returns a string description of Error Code
 		public string GetErrorMessage(MSDynamicsService3.MSDynamicsReturnCode ErrorCode)
 		{
-			// Indexes the message table by the code's ordinal. The table has 8 entries while the
-			// enum has 10 values, so deTestFailed (9) runs past the end, and the order of the two
-			// lists differs: deCancelled (1) yields the "unexpected error" text.
+			// Indexes the message table by the code's ordinal.
 			return ErrorMessages[(int)ErrorCode];
 		}
 
@@ -341,14 +343,14 @@ namespace MSDynamicsLinker3
 				// WhoAmI is sent only to prove that the service answers and the login is accepted;
 				// its result is not used.
 				WhoAmIResponse whoAmIRes = (WhoAmIResponse)CrmConnection.Execute(whoAmI);
-				// IsConnected is set only after the test call succeeds, so a failed connect leaves
-				// it as before, and a reconnect failure after a success keeps it true while the
-				// services are cleared.
+				// IsConnected is set only after the test call succeeds; a failed connect clears it
+				// together with the services.
 				IsConnected = true;
 			} catch (Exception e) {
 				LastErrorMsg = "Error connecting to CRM server:" + '\n' + e.Message;
 				MetaDataConnection = null;
 				CrmConnection = null;
+				IsConnected = false;
 				return MSDynamicsReturnCode.deServiceNotCreated;
 			}
 			return MSDynamicsReturnCode.deAllOK;

@@ -283,4 +283,85 @@ namespace MSDynamicsLinker3 {
         
         public int Precision;
     }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum AttributeType {
+        Boolean,
+        
+        Customer,
+        
+        DateTime,
+        
+        Decimal,
+        
+        Float,
+        
+        Integer,
+        
+        Internal,
+        
+        Lookup,
+        
+        Memo,
+        
+        Money,
+        
+        Owner,
+        
+        PartyList,
+        
+        Picklist,
+        
+        PrimaryKey,
+        
+        State,
+        
+        Status,
+        
+        String,
+        
+        UniqueIdentifier,
+        
+        Virtual,
+        
+        CalendarRules,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum AttributeRequiredLevel {
+        None,
+        
+        SystemRequired,
+        
+        Required,
+        
+        Recommended,
+        
+        ReadOnly,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum EntityFlags {
+        All,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum MetadataFlags {
+        All,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum OwnershipTypes {
+        None,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum DisplayMasks {
+        None,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Metadata")]
+    public enum PrivilegeType {
+        None,
+    }
 }

@@ -2,11 +2,9 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using MSDynamicsLinker4;
 using Xunit;
-using Code4 = MSDynamicsLinker4.MSDynamicsService4.MSDynamicsReturnCode;
 
-// The error paths that need no server.
+// The error paths that need no server, for both versions.
 public class ErrorPathTests
 {
     static string ClosedPort()
@@ -18,31 +16,37 @@ public class ErrorPathTests
         return "127.0.0.1:" + port;
     }
 
-    [Fact]
-    public void EachCodeHasItsOwnMessage()
+    [Theory]
+    [InlineData(3)]
+    [InlineData(4)]
+    public void EachCodeHasItsOwnMessage(int version)
     {
-        MSDynamicsService4 service = new MSDynamicsService4();
-        string[] texts = Enum.GetValues(typeof(Code4)).Cast<Code4>().Select(service.GetErrorMessage).ToArray();
+        string[] texts = Linker.Of(version).ErrorMessages();
+        Assert.Equal(10, texts.Length);
         Assert.Equal(texts.Length, texts.Distinct().Count());
-        Assert.Equal("Operation was cancelled.", service.GetErrorMessage(Code4.deCancelled));
-        Assert.Equal("Test failed", service.GetErrorMessage(Code4.deTestFailed));
+        Assert.Equal("Operation was cancelled.", texts[1]);
+        Assert.Equal("An unexpected error occured.", texts[3]);
     }
 
-    [Fact]
-    public void CallsBeforeConnectingAreRefused()
+    [Theory]
+    [InlineData(3)]
+    [InlineData(4)]
+    public void CallsBeforeConnectingAreRefused(int version)
     {
-        MSDynamicsService4 service = new MSDynamicsService4();
         Guid id = Guid.Empty;
-        Assert.Equal(Code4.deServiceNotCreated, service.CreateAccount("|name:String=Acme", false, Guid.Empty, false, ref id));
+        Assert.Equal("deServiceNotCreated", Linker.Of(version).CreateAccount("|name:String=Acme", Guid.Empty, false, ref id));
         Assert.Equal(Guid.Empty, id);
     }
 
-    [Fact]
-    public void ConnectToClosedPortFails()
+    [Theory]
+    [InlineData(3, "deServiceNotCreated", "Error connecting to CRM server:")]
+    [InlineData(4, "deUnexpectedError", "Error connecting to CRM Server: ")]
+    public void ConnectToClosedPortFails(int version, string code, string message)
     {
-        MSDynamicsService4 service = new MSDynamicsService4();
-        Assert.Equal(Code4.deUnexpectedError, service.ConnectToCRMServer("org", ClosedPort()));
-        Assert.False(service.IsConnectedToServer);
-        Assert.StartsWith("Error connecting to CRM Server", service.GetLastErrorMsg());
+        Linker linker = Linker.Of(version);
+        Assert.Equal(code, linker.Connect(ClosedPort()));
+        Assert.False(linker.IsConnected);
+        Assert.StartsWith(message + "\n", linker.LastError);
+        Assert.Contains("refused", linker.LastError);
     }
 }

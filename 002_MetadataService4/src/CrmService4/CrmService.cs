@@ -753,6 +753,9 @@ namespace CrmService4 {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
     public enum AccessRights {
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>

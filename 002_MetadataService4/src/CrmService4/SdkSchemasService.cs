@@ -387,6 +387,9 @@ namespace CrmService4 {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
     public enum ConditionOperator {
+        
+        /// <remarks/>
+        Equal,
     }
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/CoreTypes")]

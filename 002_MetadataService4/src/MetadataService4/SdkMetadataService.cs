@@ -309,10 +309,16 @@ namespace MetadataService4 {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
     public enum DisplayMasks {
+        
+        /// <remarks/>
+        None,
     }
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2007/WebServices")]
     public enum PrivilegeType {
+        
+        /// <remarks/>
+        None,
     }
 }
