@@ -1,27 +1,16 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 // The error paths that need no server, for both versions.
 public class ErrorPathTests
 {
-    static string ClosedPort()
-    {
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return "127.0.0.1:" + port;
-    }
-
     [Theory]
     [InlineData(3)]
     [InlineData(4)]
     public void EachCodeHasItsOwnMessage(int version)
     {
-        string[] texts = Linker.Of(version).ErrorMessages();
+        string[] texts = new Linker(version).ErrorMessages();
         Assert.Equal(10, texts.Length);
         Assert.Equal(texts.Length, texts.Distinct().Count());
         Assert.Equal("Operation was cancelled.", texts[1]);
@@ -34,7 +23,7 @@ public class ErrorPathTests
     public void CallsBeforeConnectingAreRefused(int version)
     {
         Guid id = Guid.Empty;
-        Assert.Equal("deServiceNotCreated", Linker.Of(version).CreateAccount("|name:String=Acme", Guid.Empty, false, ref id));
+        Assert.Equal("deServiceNotCreated", new Linker(version).CreateAccount("|name:String=Acme", false, Guid.Empty, false, ref id));
         Assert.Equal(Guid.Empty, id);
     }
 
@@ -43,8 +32,8 @@ public class ErrorPathTests
     [InlineData(4, "deUnexpectedError", "Error connecting to CRM Server: ")]
     public void ConnectToClosedPortFails(int version, string code, string message)
     {
-        Linker linker = Linker.Of(version);
-        Assert.Equal(code, linker.Connect(ClosedPort()));
+        Linker linker = new Linker(version);
+        Assert.Equal(code, linker.Connect(StandIn.ClosedPort()));
         Assert.False(linker.IsConnected);
         Assert.StartsWith(message + "\n", linker.LastError);
         Assert.Contains("refused", linker.LastError);
