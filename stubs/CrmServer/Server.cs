@@ -35,28 +35,21 @@ namespace CrmServer
         public Dictionary<string, Field> Fields = new Dictionary<string, Field>();
     }
 
-    /// <summary>What sets one version of the CRM service apart on the wire.</summary>
-    class ServiceVersion
-    {
-        /// <summary>The namespace of its messages and typed entities.</summary>
-        public XNamespace Services;
-        /// <summary>Whether each call names its organization in a CrmAuthenticationToken.</summary>
-        public bool NamesOrganization;
-    }
-
     public class Server
     {
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
         static readonly XNamespace Services4 = "http://schemas.microsoft.com/crm/2007/WebServices";
-        /// <summary>Dynamic entities, their properties and collections, in both versions.</summary>
+        /// <summary>
+        /// The 3.0 services' messages; dynamic entities, their properties and collections in both
+        /// versions.
+        /// </summary>
         static readonly XNamespace Dynamic = "http://schemas.microsoft.com/crm/2006/WebServices";
+        static readonly XNamespace Metadata3 = "http://schemas.microsoft.com/crm/2006/Metadata";
         static readonly XNamespace Discovery = "http://schemas.microsoft.com/crm/2007/CrmDiscoveryService";
         /// <summary>Every namespace an xsi:type value may name, with the prefix it is written with.</summary>
         static readonly Dictionary<XNamespace, string> Prefixes = new Dictionary<XNamespace, string> {
-            { Services4, "ws4" }, { Dynamic, "ws" }, { Discovery, "ds" } };
-
-        static readonly ServiceVersion Crm4 = new ServiceVersion { Services = Services4, NamesOrganization = true };
+            { Services4, "ws4" }, { Dynamic, "ws" }, { Metadata3, "md" }, { Discovery, "ds" } };
 
         /// <summary>Every record this server holds, by id.</summary>
         public readonly Dictionary<Guid, Record> Records = new Dictionary<Guid, Record>();
@@ -147,20 +140,27 @@ namespace CrmServer
                     break;
                 case "/mscrmservices/2007/crmservice.asmx":
                     CheckOrganization(header);
-                    return Crm(Crm4, action, body);
+                    return Crm(Services4, action, body);
                 case "/mscrmservices/2007/metadataservice.asmx":
                     CheckOrganization(header);
                     if (TypeOf(request) == "RetrieveEntityRequest")
                         return Reply(Services4, "RetrieveEntityResponse", EntityMetadata4(Child(request, "LogicalName").Value));
                     break;
+                case "/mscrmservices/2006/crmservice.asmx":
+                    return Crm(Dynamic, action, body);
+                case "/mscrmservices/2006/metadataservice.asmx":
+                    if (action == "RetrieveEntityMetadata")
+                        return new XElement(Dynamic + "RetrieveEntityMetadataResponse",
+                            new XElement(Dynamic + "RetrieveEntityMetadataResult", EntityMetadata3(Child(request, "entityName").Value)));
+                    break;
             }
             throw new Fault("The stand-in server does not answer " + action + " " + TypeOf(request) + " at " + path + ".");
         }
 
-        XElement Crm(ServiceVersion version, string action, XElement body)
+        /// <summary>The CRM service of either version, whose messages are in the namespace ns.</summary>
+        XElement Crm(XNamespace ns, string action, XElement body)
         {
             XElement request = body.Elements().FirstOrDefault();
-            XNamespace ns = version.Services;
             switch (action)
             {
                 case "Execute":
@@ -327,6 +327,31 @@ namespace CrmServer
                             new XElement(ns + (a.Type == "Status" ? "StatusOption" : "Option"), Option4(o)))));
                     return attribute;
                 })));
+        }
+
+        /// <summary>
+        /// The 3.0 description of an entity. That version has no subtype for Boolean, Memo, DateTime
+        /// and reference attributes: a Boolean comes as a picklist, with its options, a Memo as a
+        /// string, and the others as plain attributes.
+        /// </summary>
+        object[] EntityMetadata3(string entity)
+        {
+            XNamespace ns = Metadata3;
+            return new object[] { new XElement(ns + "Name", entity), new XElement(ns + "Attributes", Metadata.Attributes(entity).Select(a => {
+                string subtype = a.Type == "Boolean" ? "Picklist" : a.Type == "Memo" ? "String" : a.Type;
+                bool numeric = new[] { "Integer", "Float", "Decimal", "Money" }.Contains(subtype);
+                if (!numeric && !new[] { "Picklist", "Status", "String", "State" }.Contains(subtype))
+                    subtype = "";
+                return new XElement(ns + "Attribute", XsiType(numeric ? Dynamic : ns, subtype + "AttributeMetadata"),
+                    new XElement(ns + "Name", a.Name),
+                    new XElement(ns + "Type", a.Type),
+                    a.DisplayName == "" ? null : new XElement(ns + "DisplayName", a.DisplayName),
+                    new XElement(ns + "RequiredLevel", a.RequiredLevel),
+                    new XElement(ns + "ValidForCreate", a.ValidForCreate ? "true" : "false"),
+                    subtype != "Picklist" && subtype != "Status" ? null : new XElement(ns + "Options", a.Options.Select(o =>
+                        new XElement(ns + (subtype == "Status" ? "StatusOption" : "Option"),
+                            new XElement(ns + "OptionValue", o.Key), new XElement(ns + "Description", o.Value)))));
+            })) };
         }
 
         static object[] Option4(KeyValuePair<int, string> option)

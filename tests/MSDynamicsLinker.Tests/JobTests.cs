@@ -34,10 +34,16 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
-    public void ConnectToCRMServer(int version)
+    public void ConnectToCRMServerAndFailToReconnect(int version)
     {
-        Assert.True(Connected(version).IsConnected);
+        Linker linker = Connected(version);
+        Assert.True(linker.IsConnected);
+        Assert.NotEqual("deAllOK", linker.Connect(StandIn.ClosedPort()));
+        Assert.False(linker.IsConnected);
+        Guid id = Guid.Empty;
+        Assert.Equal("deServiceNotCreated", linker.CreateLead("|lastname:String=Late", false, ref id));
     }
 
     [Fact]
@@ -50,6 +56,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void GetAttributesListKeepsTheCreatableTypesWithADisplayName(int version)
     {
@@ -62,6 +69,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3, "|1 = Allow|2 = Do Not Allow")]
     [InlineData(4, "|1 = false|2 = true")]
     public void GetAttributeDescribesValuesAndTypes(int version, string booleanValues)
     {
@@ -78,6 +86,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void GetAttributesListOfAnUnknownEntityFails(int version)
     {
@@ -89,6 +98,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void CreateAccountStoresEveryHandledTypeAndTheLink(int version)
     {
@@ -115,6 +125,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void CreateContactLinksItToAnAccount(int version)
     {
@@ -129,6 +140,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3, "http://{0}/SFA/comps/edit.aspx?id={{{1}}}")]
     [InlineData(4, "http://{0}/org/SFA/comps/edit.aspx?id={{{1}}}")]
     public void CreateCompetitorAndOpenIt(int version, string address)
     {
@@ -141,6 +153,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void CreateLeadForAPersonAndForACompany(int version)
     {
@@ -156,6 +169,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void MakeConnectedLinksBothWays(int version)
     {
@@ -173,6 +187,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3)]
     [InlineData(4)]
     public void MakeConnectedWithAnUnknownRecordChangesNothing(int version)
     {
@@ -185,6 +200,7 @@ public class JobTests : IClassFixture<StandIn>
     }
 
     [Theory]
+    [InlineData(3, "http://{0}/SFA/{1}/edit.aspx?id={{{2}}}")]
     [InlineData(4, "http://{0}/org/SFA/{1}/edit.aspx?id={{{2}}}")]
     public void ShowWindowsOpenTheRecordInTheBrowser(int version, string address)
     {
