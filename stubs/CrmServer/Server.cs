@@ -210,9 +210,8 @@ namespace CrmServer
             Metadata.Attributes(entity);
             string[] attributes = Child(query, "Attributes").Elements().Select(e => e.Value).ToArray();
             string[] values = Child(query, "Values").Elements().Select(e => e.Value).ToArray();
-            Field field;
             IEnumerable<Record> found = Records.Values.Where(r => r.Entity == entity && attributes.Select((a, i) =>
-                r.Fields.TryGetValue(a, out field) && field.Value.Value == values[i]).All(equal => equal));
+                r.Fields.ContainsKey(a) && r.Fields[a].Value.Value == values[i]).All(equal => equal));
             return new XElement(Dynamic + "BusinessEntityCollection", new XAttribute("EntityName", entity),
                 new XElement(Dynamic + "BusinessEntities", found.ToList().Select(r =>
                     new XElement(Dynamic + "BusinessEntity", XsiType(Dynamic, "DynamicEntity"), new XAttribute("Name", entity),
@@ -245,10 +244,9 @@ namespace CrmServer
         XElement Retrieve(XNamespace ns, string entity, Guid id)
         {
             Record record = Find(entity, id);
-            Field field;
             return new XElement(ns + "RetrieveResult", XsiType(ns, entity),
                 new XElement(ns + Metadata.Key(entity), id),
-                Metadata.Attributes(entity).Where(a => (a.Type == "Lookup" || a.Type == "Customer") && record.Fields.TryGetValue(a.Name, out field))
+                Metadata.Attributes(entity).Where(a => (a.Type == "Lookup" || a.Type == "Customer") && record.Fields.ContainsKey(a.Name))
                     .Select(a => new XElement(ns + a.Name, record.Fields[a.Name].Value.Attributes(), record.Fields[a.Name].Value.Nodes())));
         }
 
