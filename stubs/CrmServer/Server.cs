@@ -258,11 +258,12 @@ namespace CrmServer
             XElement keyElement = Child(entity, key);
             Guid id = keyElement == null ? Guid.Empty : new Guid(keyElement.Value);
             Record record = Find(name, id);
+            List<EntityAttribute> attributes = Metadata.Attributes(name);
             Dictionary<string, Field> fields = new Dictionary<string, Field>();
             foreach (XElement element in entity.Elements().Where(e => e.Name.LocalName != key))
             {
                 string field = element.Name.LocalName;
-                EntityAttribute attribute = Metadata.Attributes(name).FirstOrDefault(a => a.Name == field);
+                EntityAttribute attribute = attributes.FirstOrDefault(a => a.Name == field);
                 fields[field] = new Field { Type = attribute == null ? "StringProperty" : PropertyType(attribute.Type), Value = Plain(element) };
                 record.Fields[field] = fields[field];
             }
