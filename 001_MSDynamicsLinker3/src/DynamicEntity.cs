@@ -31,7 +31,7 @@ namespace MSDynamicsLinker3 {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StatusProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(StringProperty))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerProperty))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UniqueIdentifierProperty))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LookupProperty))]
     public abstract class Property {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Name;
@@ -105,8 +105,8 @@ namespace MSDynamicsLinker3 {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
-    public class UniqueIdentifierProperty : Property {
-        public UniqueIdentifier Value;
+    public class LookupProperty : Property {
+        public Lookup Value;
     }
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -198,13 +198,6 @@ namespace MSDynamicsLinker3 {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     public class Lookup : CrmReference {
-    }
-
-    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
-    public class UniqueIdentifier {
-        [System.Xml.Serialization.XmlTextAttribute()]
-        public System.Guid Value;
     }
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]

@@ -279,11 +279,12 @@ namespace MSDynamicsLinker3
 					CustProp.Value.type = "account";
 					Props[Fields.Length] = CustProp;
 				} else {
-					UniqueIdentifierProperty UniId = new UniqueIdentifierProperty();
-					UniId.Name = "primarycontactid";
-					UniId.Value = new UniqueIdentifier();
-					UniId.Value.Value = (Guid)ConnectTo;
-					Props[Fields.Length] = UniId;
+					LookupProperty LookupProp = new LookupProperty();
+					LookupProp.Name = "primarycontactid";
+					LookupProp.Value = new Lookup();
+					LookupProp.Value.Value = (Guid)ConnectTo;
+					LookupProp.Value.type = "contact";
+					Props[Fields.Length] = LookupProp;
 				}
 			}
 			return Props;

@@ -116,12 +116,13 @@ public class JobTests : IClassFixture<StandIn>
             { "address1_latitude", "CrmFloatProperty", "2.25" }, { "revenue", "CrmMoneyProperty", "1000.5" },
             { "donotemail", "CrmBooleanProperty", "true" }, { "lastusedincampaign", "CrmDateTimeProperty", "2024-05-01T10:00:00" },
             { "accountcategorycode", "PicklistProperty", "2" }, { "statecode", "StateProperty", "Active" },
-            { "statuscode", "StatusProperty", "1" }, { "primarycontactid", "UniqueIdentifierProperty", contact.ToString() } };
+            { "statuscode", "StatusProperty", "1" }, { "primarycontactid", "LookupProperty", contact.ToString() } };
         for (int i = 0; i < expected.GetLength(0); i++)
         {
             Assert.Equal(expected[i, 1], standIn.Stored(account, expected[i, 0]).Type);
             Assert.Equal(expected[i, 2], standIn.Stored(account, expected[i, 0]).Value.Value);
         }
+        Assert.Equal("contact", (string)standIn.Stored(account, "primarycontactid").Value.Attribute("type"));
     }
 
     [Theory]

@@ -326,7 +326,7 @@ namespace MSDynamicsLinker4
             if (Connect)
             {
             	// A contact links to its parent account through a Customer lookup typed "account".
-            	// Any other entity name links through "primarycontactid".
+            	// Any other entity name links through the "primarycontactid" lookup typed "contact".
             	if (EntityName == "contact")
             	{
 	                CrmService4.CustomerProperty CAttr = new CrmService4.CustomerProperty();
@@ -338,11 +338,12 @@ namespace MSDynamicsLinker4
         		}
             	else
             	{
-	                CrmService4.UniqueIdentifierProperty GAttr = new CrmService4.UniqueIdentifierProperty();
-	                GAttr.Name = "primarycontactid";
-	                GAttr.Value = new CrmService4.UniqueIdentifier();
-	                GAttr.Value.Value = ConnectTo;
-	                prop[l] = GAttr;
+	                CrmService4.LookupProperty LAttr = new CrmService4.LookupProperty();
+	                LAttr.Name = "primarycontactid";
+	                LAttr.Value = new CrmService4.Lookup();
+	                LAttr.Value.Value = ConnectTo;
+	                LAttr.Value.type = "contact";
+	                prop[l] = LAttr;
             	}
             }
             return prop;
