@@ -167,7 +167,7 @@ namespace MSDynamicsLinker3
 						CrmDecimal.Value = new CrmDecimal();
 						try {
 							CrmDecimal.Value.Value = Convert.ToDecimal(Value);
-						} catch (FormatException) {
+						} catch (Exception) {
 							ErrString = "Export value '" + Value + "' for field '" + FieldName +  "' is not of type '" +  Type + "'. Value will not be exported.";
 							MessageBox.Show(ErrString,"Warning",MessageBoxButtons.OK,MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1,MessageBoxOptions.DefaultDesktopOnly); 
 							CrmDecimal.Value.IsNull = true;
@@ -180,7 +180,7 @@ namespace MSDynamicsLinker3
 						CrmFloat.Value = new CrmFloat();
 						try {
 							CrmFloat.Value.Value = Convert.ToSingle(Value);
-						} catch (FormatException) {
+						} catch (Exception) {
 							ErrString = "Export value '" + Value + "' for field '" + FieldName +  "' is not of type '" +  Type + "'. Value will not be exported.";
 							MessageBox.Show(ErrString,"Warning",MessageBoxButtons.OK,MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1,MessageBoxOptions.DefaultDesktopOnly); 
 							CrmFloat.Value.IsNull = true;
@@ -193,7 +193,7 @@ namespace MSDynamicsLinker3
 						CrmNumber.Value = new CrmNumber();
 						try {
 							CrmNumber.Value.Value = Convert.ToInt32(Value);
-						} catch (FormatException) {
+						} catch (Exception) {
 							ErrString = "Export value '" + Value + "' for field '" + FieldName +  "' is not of type '" +  Type + "'. Value will not be exported.";
 							MessageBox.Show(ErrString,"Warning",MessageBoxButtons.OK,MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1,MessageBoxOptions.DefaultDesktopOnly); 
 							CrmNumber.Value.IsNull = true;
@@ -206,7 +206,7 @@ namespace MSDynamicsLinker3
 						CrmMoney.Value = new CrmMoney();
 						try {
 							CrmMoney.Value.Value = Convert.ToDecimal(Value);
-						} catch (FormatException) {
+						} catch (Exception) {
 							ErrString = "Export value '" + Value + "' for field '" + FieldName +  "' is not of type '" +  Type + "'. Value will not be exported.";
 							MessageBox.Show(ErrString,"Warning",MessageBoxButtons.OK,MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1,MessageBoxOptions.DefaultDesktopOnly); 
 							CrmMoney.Value.IsNull = true;
@@ -219,7 +219,7 @@ namespace MSDynamicsLinker3
 						PickList.Value = new Picklist();
 						try {
 							PickList.Value.Value = Convert.ToInt32(Value);
-						} catch (FormatException) {
+						} catch (Exception) {
 							ErrString = "Export value '" + Value + "' for field '" + FieldName +  "' is not of type '" +  Type + "'. Value will not be exported.";
 							MessageBox.Show(ErrString,"Warning",MessageBoxButtons.OK,MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1,MessageBoxOptions.DefaultDesktopOnly); 
 							PickList.Value.IsNull = true;
@@ -238,7 +238,7 @@ namespace MSDynamicsLinker3
 						Status.Value = new Status();
 						try {
 							Status.Value.Value = Convert.ToInt32(Value);
-						} catch (FormatException) {
+						} catch (Exception) {
 							ErrString = "Export value '" + Value + "' for field '" + FieldName +  "' is not of type '" +  Type + "'. Value will not be exported.";
 							MessageBox.Show(ErrString,"Warning",MessageBoxButtons.OK,MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1,MessageBoxOptions.DefaultDesktopOnly); 
 							Status.Value.IsNull = true;
@@ -256,21 +256,21 @@ namespace MSDynamicsLinker3
 				// gather dublicated check data
 				// account and competitor
 				if (FieldName == "name")
-					StrID.Name = Value;
+					StrID.Name = UnescapeString(Value);
 				// contact and lead
 				if (FieldName == "firstname")
-					StrID.FirstName = Value;
+					StrID.FirstName = UnescapeString(Value);
 				if (FieldName == "lastname")
-					StrID.LastName = Value;
+					StrID.LastName = UnescapeString(Value);
 				// lead
 				if (FieldName == "companyname")
-					StrID.CompanyName = Value;
+					StrID.CompanyName = UnescapeString(Value);
 			}
 			//connect to clause - additional fields
 			if (Connect) {
-				// Any entity other than "contact" gets a primarycontactid link, so a linked
-				// account points at a contact; a contact instead gets parentcustomerid typed as an
-				// account.
+				// Any entity other than "contact" gets a primarycontactid lookup typed as a
+				// contact, so a linked account points at a contact; a contact instead gets
+				// parentcustomerid typed as an account.
 				if (EntityName == "contact") {
 					CustomerProperty CustProp = new CustomerProperty();
 					CustProp.Name = "parentcustomerid";
@@ -332,6 +332,7 @@ namespace MSDynamicsLinker3
 				string MetaURL = "http://" + Url + "/mscrmservices/2006/MetadataService.asmx";
 				string ServiceURL = "http://" + Url + "/mscrmservices/2006/CrmService.asmx";
 				ServerUrl = Url;
+				MetaName = null;
 				// Connect to the CRM Web service and impersonate the current user.
 				CrmConnection = new CrmService(ServiceURL);
 				MetaDataConnection = new MetadataService(MetaURL);
@@ -363,7 +364,7 @@ namespace MSDynamicsLinker3
 		{
 			MSDynamicsReturnCode ReturnCode;
 			// Metadata is cached for one entity only; asking for another entity replaces it, and
-			// asking again for the same one reuses it without a server call.
+			// asking again for the same one reuses it without a server call until the next connect.
 			if ((MetaName == null) || (MetaName != EntityName)) {
 				ReturnCode = RetrieveMetaData(EntityName);
 				if (ReturnCode != MSDynamicsReturnCode.deAllOK)
@@ -425,7 +426,7 @@ namespace MSDynamicsLinker3
 		}
 
 		// Retrieve attribute metadata
-		public MSDynamicsReturnCode GetAttribute(string EntityName, string AttrubuteName, ref string DisplayName, ref string Type, ref string Required, ref string Values, bool HasValues)
+		public MSDynamicsReturnCode GetAttribute(string EntityName, string AttrubuteName, ref string DisplayName, ref string Type, ref string Required, ref string Values, ref bool HasValues)
 		{
 			if ((MetaName == null) || (MetaName != EntityName)) {
 				MSDynamicsReturnCode ReturnCode = RetrieveMetaData(EntityName);
@@ -447,8 +448,6 @@ namespace MSDynamicsLinker3
 						case AttributeType.Boolean:
 						case AttributeType.Picklist: 
                             PicklistAttributeMetadata picklistAttributeMetadata = (PicklistAttributeMetadata)Meta.Attributes[i];
-							// HasValues is passed by value, so setting it here is not seen by the
-							// caller.
 							HasValues = true;
 							Values = "";
 							// Each option is prefixed with "|", so the list starts with a

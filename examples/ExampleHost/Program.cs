@@ -23,6 +23,7 @@ static class Program
         // New names on each run, so that no duplicate check finds an earlier run's records and asks.
         string run = Guid.NewGuid().ToString("N").Substring(0, 8);
         string organizations = "", attributes = "", display = "", type = "", required = "", values = "";
+        bool hasValues = false;
         Guid account = Guid.Empty, contact = Guid.Empty;
         linker = four ? (object)new MSDynamicsService4() : new MSDynamicsService3();
 
@@ -35,8 +36,8 @@ static class Program
             return 1;
         string attribute = attributes.Split('|')[1];
         if (!Step("GetAttribute contact " + attribute, four
-                ? linker.GetAttribute(organization, "contact", attribute, ref display, ref type, ref required, ref values, false)
-                : linker.GetAttribute("contact", attribute, ref display, ref type, ref required, ref values, false),
+                ? linker.GetAttribute(organization, "contact", attribute, ref display, ref type, ref required, ref values, ref hasValues)
+                : linker.GetAttribute("contact", attribute, ref display, ref type, ref required, ref values, ref hasValues),
                 display + ", " + type + ", " + required + values))
             return 1;
         if (!Step("CreateAccount", linker.CreateAccount("|name:String=Example Account " + run, false, Guid.Empty, false, ref account), account))

@@ -41,8 +41,9 @@ public class Linker
 
     public string GetAttribute(string entity, string attribute, ref string display, ref string type, ref string required, ref string values)
     {
-        return (Version == 3 ? service.GetAttribute(entity, attribute, ref display, ref type, ref required, ref values, false)
-            : service.GetAttribute(Organization, entity, attribute, ref display, ref type, ref required, ref values, false)).ToString();
+        bool hasValues = false;
+        return (Version == 3 ? service.GetAttribute(entity, attribute, ref display, ref type, ref required, ref values, ref hasValues)
+            : service.GetAttribute(Organization, entity, attribute, ref display, ref type, ref required, ref values, ref hasValues)).ToString();
     }
 
     public string CreateAccount(string fields, bool open, Guid connectTo, bool connect, ref Guid id)

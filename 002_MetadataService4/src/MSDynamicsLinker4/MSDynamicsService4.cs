@@ -32,8 +32,9 @@ namespace MSDynamicsLinker4
         private bool IsConnected;
         private MetadataService4.EntityMetadata retrievedEntityMetadata;
         /// <summary>
-        /// MetaName names the entity whose metadata is cached in retrievedEntityMetadata. Both are
-        /// set together and cleared together.
+        /// MetaName names the organization and entity ("organization/entity") whose metadata is
+        /// cached in retrievedEntityMetadata. Both are set together and cleared together, and a
+        /// connect clears them.
         /// </summary>
         private string MetaName;
 
@@ -79,7 +80,7 @@ namespace MSDynamicsLinker4
                 retrieve.EntityItems = MetadataService4.EntityItems.IncludeAttributes;
                 retrieved = (MetadataService4.RetrieveEntityResponse) MetadataConnection.Execute(retrieve);
                 retrievedEntityMetadata = retrieved.EntityMetadata;
-                MetaName = EntityName;
+                MetaName = Organization + "/" + EntityName;
             }
             catch (Exception e)
             {
@@ -168,18 +169,14 @@ namespace MSDynamicsLinker4
                         {
                             DAttr.Value.Value = Convert.ToDecimal(val);
                         }
-						catch (FormatException)
+						catch (Exception)
 						{
                             MessageBox.Show("Export value '" + val + "' for field '" + name + "' is not of type '"
 							                + type + "'. Value will not be exported.", "Warning",
 							                MessageBoxButtons.OK,MessageBoxIcon.Warning,
 							                MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-							// A value that fails to parse is still sent, as 0, even though the
-							// message says it will not be exported. Convert.ToDecimal only throws
-							// FormatException for bad text. An overflow or a null value produces
-							// another exception, which leaves this method and is caught by the
-							// caller as a query error.
-							DAttr.Value.Value = 0;
+							// A value that fails to parse, or is out of range, is sent as null.
+							DAttr.Value.IsNull = DAttr.Value.IsNullSpecified = true;
 						}
 						prop[i] = DAttr;
 						break;
@@ -192,13 +189,13 @@ namespace MSDynamicsLinker4
                         {
                             FlAttr.Value.Value = Convert.ToSingle(val);
                         }
-						catch (FormatException)
+						catch (Exception)
 						{
                             MessageBox.Show("Export value '" + val + "' for field '" + name + "' is not of type '"
 							                + type + "'. Value will not be exported.", "Warning",
 							                MessageBoxButtons.OK,MessageBoxIcon.Warning,
 							                MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-							FlAttr.Value.Value = 0;
+							FlAttr.Value.IsNull = FlAttr.Value.IsNullSpecified = true;
 						}
 						prop[i] = FlAttr;
 						break;
@@ -211,13 +208,13 @@ namespace MSDynamicsLinker4
                         {
                             NAttr.Value.Value = Convert.ToInt32(val);
                         }
-						catch (FormatException)
+						catch (Exception)
 						{
                             MessageBox.Show("Export value '" + val + "' for field '" + name + "' is not of type '"
 							                + type + "'. Value will not be exported.", "Warning",
 							                MessageBoxButtons.OK,MessageBoxIcon.Warning,
 							                MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-							NAttr.Value.Value = 0;
+							NAttr.Value.IsNull = NAttr.Value.IsNullSpecified = true;
 						}
 						prop[i] = NAttr;
 						break;
@@ -230,13 +227,13 @@ namespace MSDynamicsLinker4
                         {
                             MAttr.Value.Value = Convert.ToDecimal(val);
                         }
-						catch (FormatException)
+						catch (Exception)
 						{
                             MessageBox.Show("Export value '" + val + "' for field '" + name + "' is not of type '"
 							                + type + "'. Value will not be exported.", "Warning",
 							                MessageBoxButtons.OK,MessageBoxIcon.Warning,
 							                MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-							MAttr.Value.Value = 0;
+							MAttr.Value.IsNull = MAttr.Value.IsNullSpecified = true;
 						}
 						prop[i] = MAttr;
 						break;
@@ -249,14 +246,13 @@ namespace MSDynamicsLinker4
                         {
                             PAttr.Value.Value = Convert.ToInt32(val);
                         }
-						catch (FormatException)
+						catch (Exception)
 						{
                             MessageBox.Show("Export value '" + val + "' for field '" + name + "' is no valid Picklist number. Value will not be exported.", "Warning",
 							                MessageBoxButtons.OK,MessageBoxIcon.Warning,
 							                MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-							// After a parse failure the fallback Picklist value is 1, not 0. The
-							// warning box blocks until the user dismisses it.
-							PAttr.Value.Value = 1;
+							// The warning box blocks until the user dismisses it.
+							PAttr.Value.IsNull = PAttr.Value.IsNullSpecified = true;
 						}
                         prop[i] = PAttr;
 						break;
@@ -276,14 +272,13 @@ namespace MSDynamicsLinker4
                         {
                             STAttr.Value.Value = Convert.ToInt32(val);
                         }
-						catch (FormatException)
+						catch (Exception)
 						{
                             MessageBox.Show("Export value '" + val + "' for field '" + name + "' is not of type '"
 							                + type + "'. Value will not be exported.", "Warning",
 							                MessageBoxButtons.OK,MessageBoxIcon.Warning,
 							                MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-							// After a parse failure the fallback Status value is 1.
-							STAttr.Value.Value = 1;
+							STAttr.Value.IsNull = STAttr.Value.IsNullSpecified = true;
 						}
 						prop[i] = STAttr;
 						break;
@@ -301,17 +296,16 @@ namespace MSDynamicsLinker4
                         HackMsg = HackMsg + type + "/" + name + "/" + UnescapeString(val) + '\n';
                         break;
                 }
-                // These identity fields take the raw value, which is not unescaped. If an escaped
-                // name is sent, the duplicate query compares against a different string than the
-                // one stored. Any name not given here keeps whatever EntityID starts with.
+                // These identity fields take the unescaped value, as it is stored, for the duplicate
+                // query. Any name not given here keeps whatever EntityID starts with.
                 if (name == "name")
-                	StrID.Name = val;
+                	StrID.Name = UnescapeString(val);
                 if (name == "firstname")
-                	StrID.FirstName = val;
+                	StrID.FirstName = UnescapeString(val);
                 if (name == "lastname")
-                	StrID.LastName = val;
+                	StrID.LastName = UnescapeString(val);
                 if (name == "companyname")
-                	StrID.CompanyName = val;
+                	StrID.CompanyName = UnescapeString(val);
         	}
 
             // All unknown types are reported together in one dialog after the loop, rather than
@@ -419,6 +413,7 @@ namespace MSDynamicsLinker4
                 // if the connection fails. They are also used to build browser links.
                 ServerUrl = Url;
                 ServerOrganization = Organization;
+                MetaName = null;
 
                 CrmService4.CrmAuthenticationToken token = new CrmService4.CrmAuthenticationToken();
                 token.OrganizationName	= Organization;
@@ -491,9 +486,9 @@ namespace MSDynamicsLinker4
             StringParser sp = new StringParser();
             int n;
 
-            // Metadata is fetched again only when the entity changes. The cache keeps serving an
-            // entity until another entity is requested.
-            if ((MetaName == null) || (MetaName != EntityName))
+            // Metadata is fetched again only when the organization or entity changes, or after a
+            // connect.
+            if ((MetaName == null) || (MetaName != Organization + "/" + EntityName))
             {
                 ret = RetrieveMetaData(Organization, EntityName);
                 if (ret != MSDynamicsReturnCode.deAllOK)
@@ -560,15 +555,14 @@ namespace MSDynamicsLinker4
         }
 
         /// <summary>
-        /// HasValues is a by-value parameter, so assigning to it does not reach the caller. Only
-        /// Values reports whether there are choices. If AttributeName is not found, the ref values
-        /// stay unchanged and the method still returns deAllOK.
+        /// HasValues and Values report whether there are choices, and which. If AttributeName is
+        /// not found, the ref values stay unchanged and the method still returns deAllOK.
         /// </summary>
-        public MSDynamicsReturnCode GetAttribute(string Organization, string EntityName, string AttributeName, ref string DisplayName, ref string Type, ref string Required, ref string Values, bool HasValues)
+        public MSDynamicsReturnCode GetAttribute(string Organization, string EntityName, string AttributeName, ref string DisplayName, ref string Type, ref string Required, ref string Values, ref bool HasValues)
         {
             MSDynamicsReturnCode ret;
 
-            if ((MetaName == null) || (MetaName != EntityName))
+            if ((MetaName == null) || (MetaName != Organization + "/" + EntityName))
             {
                 ret = RetrieveMetaData(Organization, EntityName);
                 if (ret != MSDynamicsReturnCode.deAllOK)
