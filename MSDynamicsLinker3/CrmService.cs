@@ -17,7 +17,6 @@ namespace MSDynamicsLinker3 {
         public CallerId CallerIdValue;
         
         public CrmService(string URL) {
-            this.Url = "http://crmserver.example/mscrmservices/2006/crmservice.asmx";
             this.Url = URL;
         }
         

@@ -151,7 +151,7 @@ namespace MSDynamicsLinker3
 						CrmBool.Value = new CrmBoolean();
 						// Only the text "2" maps to true; any other value, including "1" or
 						// "true", becomes false.
-						CrmBool.Value.Value = (Value == "2" ? true : false);
+						CrmBool.Value.Value = (Value == "2");
 						Props[i] = CrmBool;
 					break;
 					case 1://datetime
@@ -275,14 +275,14 @@ namespace MSDynamicsLinker3
 					CustomerProperty CustProp = new CustomerProperty();
 					CustProp.Name = "parentcustomerid";
 					CustProp.Value = new Customer();
-					CustProp.Value.Value = (Guid)ConnectTo;
+					CustProp.Value.Value = ConnectTo;
 					CustProp.Value.type = "account";
 					Props[Fields.Length] = CustProp;
 				} else {
 					LookupProperty LookupProp = new LookupProperty();
 					LookupProp.Name = "primarycontactid";
 					LookupProp.Value = new Lookup();
-					LookupProp.Value.Value = (Guid)ConnectTo;
+					LookupProp.Value.Value = ConnectTo;
 					LookupProp.Value.type = "contact";
 					Props[Fields.Length] = LookupProp;
 				}
@@ -399,7 +399,7 @@ namespace MSDynamicsLinker3
 			}
 			
 			// allocate array and fill it
-			string[] Strins = new string[Count];
+			string[] AttributeNames = new string[Count];
 			Count = 0;
 			for(int k = 0; k < Meta.Attributes.Length; k++)
 			{
@@ -417,11 +417,11 @@ namespace MSDynamicsLinker3
 					 Meta.Attributes[k].Type == AttributeType.Status ||
 					 Meta.Attributes[k].Type == AttributeType.String))
 				{
-					Strins[Count++] = Meta.Attributes[k].Name;
+					AttributeNames[Count++] = Meta.Attributes[k].Name;
 				}
 			}
 
-			AttrubutesList = sp.UniteString(Strins);
+			AttrubutesList = sp.UniteString(AttributeNames);
 			return MSDynamicsReturnCode.deAllOK;
 		}
 
@@ -433,7 +433,6 @@ namespace MSDynamicsLinker3
 				if (ReturnCode != MSDynamicsReturnCode.deAllOK)
 					return ReturnCode;
 			}
-			StringParser sp = new StringParser();
 			// If no attribute has the given name the ref outputs are left as passed in and the
 			// call still returns deAllOK.
 			for(int i=0; i<Meta.Attributes.Length; i++) {
@@ -476,18 +475,16 @@ namespace MSDynamicsLinker3
 		// Call CRM web interface and view the contact entity which primary key is GUID
 		public MSDynamicsReturnCode ShowContactWindow(Guid cont)
 		{
-			string IExplore = "IExplore";
 			// Opens the record page in a new browser process; ServerUrl is null before the first
 			// connect attempt.
-			Process.Start(IExplore, "http://" + ServerUrl + "/SFA/conts/edit.aspx?id={"+Convert.ToString(cont)+"}");
+			Process.Start("IExplore", "http://" + ServerUrl + "/SFA/conts/edit.aspx?id={"+Convert.ToString(cont)+"}");
 			return MSDynamicsReturnCode.deAllOK;
 		}
 
 		// Call CRM web interface and view the account entity which primary key is GUID
 		public MSDynamicsReturnCode ShowAccountWindow(Guid acct)
 		{
-			string IExplore = "IExplore";
-			Process.Start(IExplore, "http://" + ServerUrl + "/SFA/accts/edit.aspx?id={"+Convert.ToString(acct)+"}");
+			Process.Start("IExplore", "http://" + ServerUrl + "/SFA/accts/edit.aspx?id={"+Convert.ToString(acct)+"}");
 			return MSDynamicsReturnCode.deAllOK;
 		}
 
@@ -500,7 +497,6 @@ namespace MSDynamicsLinker3
 		{
 			if (!IsConnected) 
 				return MSDynamicsReturnCode.deServiceNotCreated;
-			StringParser sp = new StringParser();
 			DynamicEntity Account = new DynamicEntity();
 			EntityID StrID;
 			try {
@@ -543,8 +539,7 @@ namespace MSDynamicsLinker3
 				// The window opens only after a successful create, and a browser start failure is
 				// reported as deCantCreateEntity although the record already exists.
 				if (OpenWindow) {
-					string IExplore = "IExplore";
-					Process.Start(IExplore, "http://" + ServerUrl + "/SFA/accts/edit.aspx?id={" + Convert.ToString(acct) + "}");
+					Process.Start("IExplore", "http://" + ServerUrl + "/SFA/accts/edit.aspx?id={" + Convert.ToString(acct) + "}");
 				}
 			} catch (Exception e) {
 				LastErrorMsg = "Error creating account object:" + '\n' + e.Message;
@@ -562,9 +557,8 @@ namespace MSDynamicsLinker3
 		{
 			if (!IsConnected) 
 				return MSDynamicsReturnCode.deServiceNotCreated;
-			StringParser sp = new StringParser();
 			DynamicEntity Cont = new DynamicEntity();
-			EntityID StrID = new EntityID();
+			EntityID StrID;
 			try {
 				Cont.Name = "contact";
 				// fill account propreties with data from Param
@@ -600,8 +594,7 @@ namespace MSDynamicsLinker3
 			try {
 				cont = CrmConnection.Create(Cont); 
 				if (OpenWindow) {
-					string IExplore = "IExplore";
-					Process.Start(IExplore, "http://" + ServerUrl + "/SFA/conts/edit.aspx?id={" + Convert.ToString(cont) + "}");
+					Process.Start("IExplore", "http://" + ServerUrl + "/SFA/conts/edit.aspx?id={" + Convert.ToString(cont) + "}");
 				}
 			} catch (Exception e) {
 				LastErrorMsg = "Error creating contact object:" + '\n' + e.Message;
@@ -619,9 +612,8 @@ namespace MSDynamicsLinker3
 		{
 			if (!IsConnected) 
 				return MSDynamicsReturnCode.deServiceNotCreated;
-			StringParser sp = new StringParser();
 			DynamicEntity Comp = new DynamicEntity();
-			EntityID StrID = new EntityID();
+			EntityID StrID;
 			try {
 				Comp.Name = "competitor";
 				// fill account propreties with data from Param
@@ -654,8 +646,7 @@ namespace MSDynamicsLinker3
 			try {
 				comp = CrmConnection.Create(Comp); 
 				if (OpenWindow) {
-					string IExplore = "IExplore";
-					Process.Start(IExplore, "http://" + ServerUrl + "/SFA/comps/edit.aspx?id={" + Convert.ToString(comp) + "}");
+					Process.Start("IExplore", "http://" + ServerUrl + "/SFA/comps/edit.aspx?id={" + Convert.ToString(comp) + "}");
 				}
 			} catch (Exception e) {
 				LastErrorMsg = "Error creating competitor object:" + '\n' + e.Message;
@@ -673,9 +664,8 @@ namespace MSDynamicsLinker3
 		{
 			if (!IsConnected) 
 				return MSDynamicsReturnCode.deServiceNotCreated;
-			StringParser sp = new StringParser();
 			DynamicEntity Lead = new DynamicEntity();
-			EntityID StrID = new EntityID();
+			EntityID StrID;
 			try {
 				Lead.Name = "lead";
 				// fill account propreties with data from Param
@@ -727,8 +717,7 @@ namespace MSDynamicsLinker3
 			try {
 				ld = CrmConnection.Create(Lead); 
 				if (OpenWindow) {
-					string IExplore = "IExplore";
-					Process.Start(IExplore, "http://" + ServerUrl + "/SFA/leads/edit.aspx?id={" + Convert.ToString(ld) + "}");
+					Process.Start("IExplore", "http://" + ServerUrl + "/SFA/leads/edit.aspx?id={" + Convert.ToString(ld) + "}");
 				}
 			} catch (Exception e) {
 				LastErrorMsg = "Error creating lead object:" + '\n' + e.Message;

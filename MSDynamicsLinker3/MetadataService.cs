@@ -22,9 +22,6 @@ namespace MSDynamicsLinker3 {
     public class MetadataService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public MetadataService(string Url) {
-            this.Url = "http://crmserver.example/mscrmservices/2006/MetadataService.asmx";
-            // This assignment replaces the default set on the line above, so every instance calls
-            // the address the caller passes in.
             this.Url = Url;
         }
         
