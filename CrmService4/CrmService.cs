@@ -44,11 +44,10 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2007/WebServices/Execute", RequestNamespace="http://schemas.microsoft.com/crm/2007/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2007/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("Response")]
         public Response Execute(Request Request) {
-            string methodName = "Execute";
             // Invoke finds the SOAP action and namespaces through the attributes on the method
             // named here, so this string must match the method's name exactly. SOAP faults come
             // back as SoapException rather than as a return value.
-            object[] results = base.Invoke(methodName, new object[] {
+            object[] results = base.Invoke("Execute", new object[] {
                         Request});
             // Bare parameter style returns the single response element as results[0]; the cast
             // assumes the server sent a Response or a type derived from it.
@@ -60,10 +59,8 @@ namespace CrmService4 {
         /// headers and action as the synchronous one.
         /// </summary>
         public System.IAsyncResult BeginExecute(Request Request, System.AsyncCallback callback, object asyncState) {
-            string methodName = "Execute";
-            object[] parameters = new object[] {
-                    Request};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+            return base.BeginInvoke("Execute", new object[] {
+                    Request}, callback, asyncState);
         }
         
         public Response EndExecute(System.IAsyncResult asyncResult) {
@@ -78,17 +75,14 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2007/WebServices/Fetch", RequestNamespace="http://schemas.microsoft.com/crm/2007/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2007/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare), 
         System.Web.Services.Protocols.SoapHeaderAttribute("CrmAuthenticationTokenValue")]
         public string Fetch(string fetchXml) {
-            string methodName = "Fetch";
-            object[] results = base.Invoke(methodName, new object[] {
+            object[] results = base.Invoke("Fetch", new object[] {
                         fetchXml});
             return ((string)(results[0]));
         }
         
         public System.IAsyncResult BeginFetch(string fetchXml, System.AsyncCallback callback, object asyncState) {
-            string methodName = "Fetch";
-            object[] parameters = new object[] {
-                    fetchXml};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+            return base.BeginInvoke("Fetch", new object[] {
+                    fetchXml}, callback, asyncState);
         }
         
         public string EndFetch(System.IAsyncResult asyncResult) {
@@ -101,18 +95,15 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapHeaderAttribute("CrmAuthenticationTokenValue"), 
         System.Web.Services.Protocols.SoapHeaderAttribute("CallerOriginTokenValue")]
         public System.Guid Create(BusinessEntity entity) {
-            string methodName = "Create";
-            object[] results = base.Invoke(methodName, new object[] {
+            object[] results = base.Invoke("Create", new object[] {
                         entity});
             // Returns the identifier the server assigned to the new record.
             return ((System.Guid)(results[0]));
         }
         
         public System.IAsyncResult BeginCreate(BusinessEntity entity, System.AsyncCallback callback, object asyncState) {
-            string methodName = "Create";
-            object[] parameters = new object[] {
-                    entity};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+            return base.BeginInvoke("Create", new object[] {
+                    entity}, callback, asyncState);
         }
         
         public System.Guid EndCreate(System.IAsyncResult asyncResult) {
@@ -125,19 +116,15 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapHeaderAttribute("CorrelationTokenValue"), 
         System.Web.Services.Protocols.SoapHeaderAttribute("CrmAuthenticationTokenValue")]
         public void Delete(string entityName, System.Guid id) {
-            string methodName = "Delete";
-            object[] parameters = new object[] {
+            base.Invoke("Delete", new object[] {
                     entityName,
-                    id};
-            base.Invoke(methodName, parameters);
+                    id});
         }
         
         public System.IAsyncResult BeginDelete(string entityName, System.Guid id, System.AsyncCallback callback, object asyncState) {
-            string methodName = "Delete";
-            object[] parameters = new object[] {
+            return base.BeginInvoke("Delete", new object[] {
                     entityName,
-                    id};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+                    id}, callback, asyncState);
         }
         
         public void EndDelete(System.IAsyncResult asyncResult) {
@@ -149,8 +136,7 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2007/WebServices/Retrieve", RequestNamespace="http://schemas.microsoft.com/crm/2007/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2007/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare), 
         System.Web.Services.Protocols.SoapHeaderAttribute("CorrelationTokenValue")]
         public BusinessEntity Retrieve(string entityName, System.Guid id, ColumnSetBase columnSet) {
-            string methodName = "Retrieve";
-            object[] results = base.Invoke(methodName, new object[] {
+            object[] results = base.Invoke("Retrieve", new object[] {
                         entityName,
                         id,
                         columnSet});
@@ -158,12 +144,10 @@ namespace CrmService4 {
         }
         
         public System.IAsyncResult BeginRetrieve(string entityName, System.Guid id, ColumnSetBase columnSet, System.AsyncCallback callback, object asyncState) {
-            string methodName = "Retrieve";
-            object[] parameters = new object[] {
+            return base.BeginInvoke("Retrieve", new object[] {
                     entityName,
                     id,
-                    columnSet};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+                    columnSet}, callback, asyncState);
         }
         
         public BusinessEntity EndRetrieve(System.IAsyncResult asyncResult) {
@@ -176,17 +160,14 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2007/WebServices/RetrieveMultiple", RequestNamespace="http://schemas.microsoft.com/crm/2007/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2007/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare), 
         System.Web.Services.Protocols.SoapHeaderAttribute("CorrelationTokenValue")]
         public BusinessEntityCollection RetrieveMultiple(QueryBase query) {
-            string methodName = "RetrieveMultiple";
-            object[] results = base.Invoke(methodName, new object[] {
+            object[] results = base.Invoke("RetrieveMultiple", new object[] {
                         query});
             return ((BusinessEntityCollection)(results[0]));
         }
         
         public System.IAsyncResult BeginRetrieveMultiple(QueryBase query, System.AsyncCallback callback, object asyncState) {
-            string methodName = "RetrieveMultiple";
-            object[] parameters = new object[] {
-                    query};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+            return base.BeginInvoke("RetrieveMultiple", new object[] {
+                    query}, callback, asyncState);
         }
         
         public BusinessEntityCollection EndRetrieveMultiple(System.IAsyncResult asyncResult) {
@@ -199,17 +180,13 @@ namespace CrmService4 {
         System.Web.Services.Protocols.SoapHeaderAttribute("CrmAuthenticationTokenValue"), 
         System.Web.Services.Protocols.SoapHeaderAttribute("CallerOriginTokenValue")]
         public void Update(BusinessEntity entity) {
-            string methodName = "Update";
-            object[] parameters = new object[] {
-                    entity};
-            base.Invoke(methodName, parameters);
+            base.Invoke("Update", new object[] {
+                    entity});
         }
         
         public System.IAsyncResult BeginUpdate(BusinessEntity entity, System.AsyncCallback callback, object asyncState) {
-            string methodName = "Update";
-            object[] parameters = new object[] {
-                    entity};
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+            return base.BeginInvoke("Update", new object[] {
+                    entity}, callback, asyncState);
         }
         
         public void EndUpdate(System.IAsyncResult asyncResult) {
