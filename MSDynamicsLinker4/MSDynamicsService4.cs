@@ -104,14 +104,11 @@ namespace MSDynamicsLinker4
         // =   ->  \x3d
         private string UnescapeString(string s)
         {
-            string unescaped;
-
         	// Order matters: "\x5c" is turned back into a backslash last, so a backslash created
         	// here can never combine with the following text into a new escape that is then
         	// decoded a second time.
-        	unescaped = s.Replace("\\x3a", ":").Replace("\\x7c", "|").Replace("\\x0d", "\r").Replace("\\x0a", "\n").Replace("\\x5c", "\\");
         	// \x5f and \x3d should not be unescaped because '_' and '=' are valid characters in any string
-            return unescaped;
+        	return s.Replace("\\x3a", ":").Replace("\\x7c", "|").Replace("\\x0d", "\r").Replace("\\x0a", "\n").Replace("\\x5c", "\\");
         }
 
         private CrmService4.Property[] DynamicProperties(string EntityName, string Param, bool Connect, Guid ConnectTo, out EntityID StrID)
@@ -122,23 +119,22 @@ namespace MSDynamicsLinker4
             string name;
             string type;
             string val;
-            string HackMsg = "";
+            string UnknownTypes = "";
 
         	// Each element of the divided string is one "name, type, value" entry. An empty Param
         	// gives no properties, or only the link property when Connect is set.
-        	string[] s = sp.DivideString(Param);
-            int l = s.Length;
+        	string[] Fields = sp.DivideString(Param);
 
             // With Connect set, one extra slot is reserved after the parsed entries for the link
             // property, which is filled in after the loop.
             if (Connect)
-            	prop = new CrmService4.Property[l + 1];
+            	prop = new CrmService4.Property[Fields.Length + 1];
             else
-        		prop = new CrmService4.Property[l];
+        		prop = new CrmService4.Property[Fields.Length];
 
-            for (int i = 0; i < l; i++)
+            for (int i = 0; i < Fields.Length; i++)
         	{
-        		sp.DivideNPString(s[i], out name, out type, out val);
+        		sp.DivideNPString(Fields[i], out name, out type, out val);
                 switch (type)
                 {
                     case "Boolean":
@@ -293,7 +289,7 @@ namespace MSDynamicsLinker4
                     // When a type is unknown, its slot in prop is left null. The returned array
                     // then holds null entries, and they are sent to the server as they are.
                     default:
-                        HackMsg = HackMsg + type + "/" + name + "/" + UnescapeString(val) + '\n';
+                        UnknownTypes = UnknownTypes + type + "/" + name + "/" + UnescapeString(val) + '\n';
                         break;
                 }
                 // These identity fields take the unescaped value, as it is stored, for the duplicate
@@ -310,9 +306,9 @@ namespace MSDynamicsLinker4
 
             // All unknown types are reported together in one dialog after the loop, rather than
             // one dialog per field.
-            if (HackMsg != "")
+            if (UnknownTypes != "")
             {
-                MessageBox.Show("Unknown property types:" + '\n' + HackMsg, "DynamicProperties",
+                MessageBox.Show("Unknown property types:" + '\n' + UnknownTypes, "DynamicProperties",
                 	MessageBoxButtons.OK,MessageBoxIcon.Warning,
                     MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
             }
@@ -328,7 +324,7 @@ namespace MSDynamicsLinker4
 	                CAttr.Value = new CrmService4.Customer();
 	                CAttr.Value.Value = ConnectTo;
 	                CAttr.Value.type = "account";
-	                prop[l] = CAttr;
+	                prop[Fields.Length] = CAttr;
         		}
             	else
             	{
@@ -337,7 +333,7 @@ namespace MSDynamicsLinker4
 	                LAttr.Value = new CrmService4.Lookup();
 	                LAttr.Value.Value = ConnectTo;
 	                LAttr.Value.type = "contact";
-	                prop[l] = LAttr;
+	                prop[Fields.Length] = LAttr;
             	}
             }
             return prop;
@@ -470,7 +466,6 @@ namespace MSDynamicsLinker4
                     	Organizations = Organizations + "|";
                     Organizations = Organizations + org.OrganizationName;
                 }
-                discovery = null;
             }
             catch (Exception OrganizationsDisaster)
             {
@@ -496,8 +491,8 @@ namespace MSDynamicsLinker4
             }  
             n = 0;
             // This first pass only counts the matching attributes so the array can be sized. The
-            // filter must stay identical to the second pass, or o ends up with null entries or
-            // overflows its bounds.
+            // filter must stay identical to the second pass, or AttributeNames ends up with null
+            // entries or overflows its bounds.
             for (int i = 0; i < retrievedEntityMetadata.Attributes.Length; i++)
             {
                 // ValidForCreate.Value throws when the server leaves the flag null, and that
@@ -523,7 +518,7 @@ namespace MSDynamicsLinker4
                    	}
                 }
             }
-            string[] o = new string[n];
+            string[] AttributeNames = new string[n];
             n = 0;
             for (int i = 0; i < retrievedEntityMetadata.Attributes.Length; i++)
             {
@@ -544,13 +539,13 @@ namespace MSDynamicsLinker4
                         (retrievedEntityMetadata.Attributes[i].AttributeType.Value == MetadataService4.AttributeType.Status) ||
                      	(retrievedEntityMetadata.Attributes[i].AttributeType.Value == MetadataService4.AttributeType.String))
                     {
-                    	o[n++] = retrievedEntityMetadata.Attributes[i].LogicalName;
+                    	AttributeNames[n++] = retrievedEntityMetadata.Attributes[i].LogicalName;
                    	}
                 }
             }
             // Only logical names are returned. Display names and types come from GetAttribute, one
             // attribute at a time.
-            AttributesList = sp.UniteString(o);
+            AttributesList = sp.UniteString(AttributeNames);
             return MSDynamicsReturnCode.deAllOK;
         }
 
@@ -568,7 +563,6 @@ namespace MSDynamicsLinker4
                 if (ret != MSDynamicsReturnCode.deAllOK)
                     return ret;
             }  
-            StringParser sp = new StringParser();
             for (int i = 0; i < retrievedEntityMetadata.Attributes.Length; i++)
             {
                 if (retrievedEntityMetadata.Attributes[i].LogicalName == AttributeName)
@@ -626,10 +620,9 @@ namespace MSDynamicsLinker4
 
         public MSDynamicsReturnCode ShowAccountWindow(Guid acct)
         {
-        	string p = "IExplore";
             // The record is opened in Internet Explorer by process name. The id goes inside
             // braces, so a Guid renders as {xxxxxxxx-...}.
-            System.Diagnostics.Process.Start(p, "http://" + ServerUrl + "/" +
+            System.Diagnostics.Process.Start("IExplore", "http://" + ServerUrl + "/" +
                 ServerOrganization + "/SFA/accts/edit.aspx?id={" + Convert.ToString(acct) + "}");
 
             return MSDynamicsReturnCode.deAllOK;
@@ -637,8 +630,7 @@ namespace MSDynamicsLinker4
 
         public MSDynamicsReturnCode ShowContactWindow(Guid cont)
         {
-        	string p = "IExplore";
-            System.Diagnostics.Process.Start(p, "http://" + ServerUrl + "/" +
+            System.Diagnostics.Process.Start("IExplore", "http://" + ServerUrl + "/" +
                 ServerOrganization + "/SFA/conts/edit.aspx?id={" + Convert.ToString(cont) + "}");
             return MSDynamicsReturnCode.deAllOK;
         }
@@ -649,17 +641,15 @@ namespace MSDynamicsLinker4
             if (!IsConnected)
                 return MSDynamicsReturnCode.deServiceNotCreated;
 
-            StringParser sp = new StringParser();
-
             CrmService4.DynamicEntity account = new CrmService4.DynamicEntity();
             try
             {
                 account.Name = "account";
-                EntityID NameA;
+                EntityID StrID;
             	// Building the properties runs before the duplicate query because the query needs
             	// the name taken from Params. Any parse dialog appears before the duplicate
             	// warning.
-            	account.Properties = DynamicProperties("account", Params, Connect, ConnectTo, out NameA);
+            	account.Properties = DynamicProperties("account", Params, Connect, ConnectTo, out StrID);
                 CrmService4.RetrieveMultipleRequest query = new CrmService4.RetrieveMultipleRequest();
                 query.ReturnDynamicEntities = true;
                 CrmService4.QueryByAttribute QueryAttr = new CrmService4.QueryByAttribute();
@@ -669,7 +659,7 @@ namespace MSDynamicsLinker4
                 QueryAttr.Attributes[0] = "name";
                 // If Params has no "name" entry, the query compares against the value EntityID
                 // starts with.
-                QueryAttr.Values[0] = NameA.Name;
+                QueryAttr.Values[0] = StrID.Name;
                 query.Query = QueryAttr;
                 CrmService4.RetrieveMultipleResponse result = (CrmService4.RetrieveMultipleResponse) CrmConnection.Execute(query);
                 // Any match triggers the prompt. Yes goes on to create the record, No returns
@@ -677,7 +667,7 @@ namespace MSDynamicsLinker4
                 // refusals apart.
                 if (result.BusinessEntityCollection.BusinessEntities.Length > 0)
                 {
-                    string Msg = "An account with name \"" + NameA.Name + "\""; 
+                    string Msg = "An account with name \"" + StrID.Name + "\""; 
                     Msg = Msg + " exists in the database. Do you want to add anyway?";
                     DialogResult Answer = MessageBox.Show(Msg, "Warning",
                         MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
@@ -722,14 +712,12 @@ namespace MSDynamicsLinker4
             if (!IsConnected)
                 return MSDynamicsReturnCode.deServiceNotCreated;
 
-            StringParser sp = new StringParser();
-
             CrmService4.DynamicEntity contact = new CrmService4.DynamicEntity();
-            EntityID NameA = new EntityID();
+            EntityID StrID;
             try
             {
                 contact.Name = "contact";
-            	contact.Properties = DynamicProperties("contact", Params, Connect, ConnectTo, out NameA);
+            	contact.Properties = DynamicProperties("contact", Params, Connect, ConnectTo, out StrID);
                 CrmService4.RetrieveMultipleRequest query = new CrmService4.RetrieveMultipleRequest();
                 query.ReturnDynamicEntities = true;
                 CrmService4.QueryByAttribute QueryAttr = new CrmService4.QueryByAttribute();
@@ -737,15 +725,15 @@ namespace MSDynamicsLinker4
                 QueryAttr.Values = new string[2];
                 QueryAttr.EntityName = "contact";
                 QueryAttr.Attributes[0] = "firstname";
-                QueryAttr.Values[0] = NameA.FirstName;
+                QueryAttr.Values[0] = StrID.FirstName;
                 QueryAttr.Attributes[1] = "lastname";
-                QueryAttr.Values[1] = NameA.LastName;
+                QueryAttr.Values[1] = StrID.LastName;
                 query.Query = QueryAttr;
                 CrmService4.RetrieveMultipleResponse result = (CrmService4.RetrieveMultipleResponse) CrmConnection.Execute(query);
                 if (result.BusinessEntityCollection.BusinessEntities.Length > 0)
                 {
-                    string Msg = "A contact with first name \"" + NameA.FirstName + "\"" +
-                    " and last name \"" + NameA.LastName + "\"";
+                    string Msg = "A contact with first name \"" + StrID.FirstName + "\"" +
+                    " and last name \"" + StrID.LastName + "\"";
                     Msg = Msg + " exists in the database. Do you want to add anyway?";
                     DialogResult Answer = MessageBox.Show(Msg, "Warning",
                         MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
@@ -785,14 +773,12 @@ namespace MSDynamicsLinker4
             if (!IsConnected)
                 return MSDynamicsReturnCode.deServiceNotCreated;
 
-            StringParser sp = new StringParser();
-
             CrmService4.DynamicEntity competitor = new CrmService4.DynamicEntity();
-            EntityID NameA = new EntityID();
+            EntityID StrID;
             try
             {
                 competitor.Name = "competitor";
-            	competitor.Properties = DynamicProperties("competitor", Params, false, new Guid(), out NameA);
+            	competitor.Properties = DynamicProperties("competitor", Params, false, new Guid(), out StrID);
                 CrmService4.RetrieveMultipleRequest query = new CrmService4.RetrieveMultipleRequest();
                 query.ReturnDynamicEntities = true;
                 CrmService4.QueryByAttribute QueryAttr = new CrmService4.QueryByAttribute();
@@ -800,12 +786,12 @@ namespace MSDynamicsLinker4
                 QueryAttr.Values = new string[1];
                 QueryAttr.EntityName = "competitor";
                 QueryAttr.Attributes[0] = "name";
-                QueryAttr.Values[0] = NameA.Name;
+                QueryAttr.Values[0] = StrID.Name;
                 query.Query = QueryAttr;
                 CrmService4.RetrieveMultipleResponse result = (CrmService4.RetrieveMultipleResponse) CrmConnection.Execute(query);
                 if (result.BusinessEntityCollection.BusinessEntities.Length > 0)
                 {
-                    string Msg = "A competitor with name \"" + NameA.Name + "\""; 
+                    string Msg = "A competitor with name \"" + StrID.Name + "\""; 
                     Msg = Msg + " exists in the database. Do you want to add anyway?";
                     DialogResult Answer = MessageBox.Show(Msg, "Warning",
                         MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
@@ -845,26 +831,24 @@ namespace MSDynamicsLinker4
             if (!IsConnected)
                 return MSDynamicsReturnCode.deServiceNotCreated;
 
-            StringParser sp = new StringParser();
-
             CrmService4.DynamicEntity lead = new CrmService4.DynamicEntity();
-            EntityID NameA = new EntityID();
+            EntityID StrID;
             try
             {
                 lead.Name = "lead";
-            	lead.Properties = DynamicProperties("lead", Params, false, new Guid(), out NameA);
+            	lead.Properties = DynamicProperties("lead", Params, false, new Guid(), out StrID);
                 CrmService4.RetrieveMultipleRequest query = new CrmService4.RetrieveMultipleRequest();
                 query.ReturnDynamicEntities = true;
                 CrmService4.QueryByAttribute QueryAttr = new CrmService4.QueryByAttribute();
                 // A lead with neither first name nor last name is checked by company name.
                 // Otherwise only the person's names are compared.
-                if ((NameA.FirstName == "") && (NameA.LastName == ""))
+                if ((StrID.FirstName == "") && (StrID.LastName == ""))
                 {
                 	QueryAttr.Attributes = new string[1];
                 	QueryAttr.Values = new string[1];
 	                QueryAttr.EntityName = "lead";
     	            QueryAttr.Attributes[0] = "companyname";
-        	        QueryAttr.Values[0] = NameA.CompanyName;
+        	        QueryAttr.Values[0] = StrID.CompanyName;
                 }
                 else
                 {
@@ -872,20 +856,20 @@ namespace MSDynamicsLinker4
 	                QueryAttr.Values = new string[2];
 	                QueryAttr.EntityName = "lead";
     	            QueryAttr.Attributes[0] = "firstname";
-        	        QueryAttr.Values[0] = NameA.FirstName;
+        	        QueryAttr.Values[0] = StrID.FirstName;
             	    QueryAttr.Attributes[1] = "lastname";
-                	QueryAttr.Values[1] = NameA.LastName;
+                	QueryAttr.Values[1] = StrID.LastName;
                 }
                 query.Query = QueryAttr;
                 CrmService4.RetrieveMultipleResponse result = (CrmService4.RetrieveMultipleResponse) CrmConnection.Execute(query);
                 if (result.BusinessEntityCollection.BusinessEntities.Length > 0)
                 {
                 	string Msg;
-                	if ((NameA.FirstName == "") && (NameA.LastName == ""))
-	                    Msg = "A lead with the company name \"" + NameA.CompanyName + "\" ";
+                	if ((StrID.FirstName == "") && (StrID.LastName == ""))
+	                    Msg = "A lead with the company name \"" + StrID.CompanyName + "\" ";
 	                else
-	                    Msg = "A lead with the first name \"" + NameA.FirstName + "\"" +
-	                    	" and the last name \"" + NameA.LastName + "\"";
+	                    Msg = "A lead with the first name \"" + StrID.FirstName + "\"" +
+	                    	" and the last name \"" + StrID.LastName + "\"";
                     Msg = Msg + " exists in the database. Do you want to add anyway?";
                     DialogResult Answer = MessageBox.Show(Msg, "Warning",
                         MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
