@@ -92,8 +92,7 @@ namespace MSDynamicsLinker3
 		{
 			// Unescapes "\x5c" last so that an escaped backslash followed by, say, "x3a" is not
 			// turned into a colon. For example "a\x5cx3ab" becomes "a\x3ab", not "a:b".
-			string ss = s.Replace("\\x3a", ":").Replace("\\x7c", "|").Replace("\\x0d","\r").Replace("\\x0a", "\n").Replace("\\x5c","\\");
-			return ss;
+			return s.Replace("\\x3a", ":").Replace("\\x7c", "|").Replace("\\x0d","\r").Replace("\\x0a", "\n").Replace("\\x5c","\\");
 		}
 
 		// Fill attributes by fields described by the string Param
