@@ -64,11 +64,11 @@ namespace MSDynamicsLinker4
 			}
 			if(iP==Str.Length){
 				return false;
-			};
+			}
 			iP++;
 			while(iP<Str.Length && Str[iP]!='^'){
 				Typ=Typ+Str[iP++];
-			};
+			}
 			if(iP==Str.Length)
 				return false;
 			iP++;
